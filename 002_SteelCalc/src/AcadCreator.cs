@@ -622,9 +622,9 @@ namespace SteelCalc
                         if (section.Profile.Symbol == "⌀") profileShortName = "%%c" + profileShortName;
                         if (specSettings.UsePrefixT)
                         {
-                            // With the T prefix enabled, tubes show "t " instead of a drawn
+                            // With the T prefix enabled, plates show "t " instead of a drawn
                             // symbol, and stripes and gratings show no symbol.
-                            if (section.Profile.Type == ProfileType.Tube) { profileSymbol = ""; profileShortName = "t " + profileShortName; }
+                            if (section.Profile.Type == ProfileType.Plate) { profileSymbol = ""; profileShortName = "t " + profileShortName; }
                             if (section.Profile.Type == ProfileType.Stripe || section.Profile.Type == ProfileType.Grating) profileSymbol = "";
                         }
                         // Leaves a gap after the drawn symbol before the text.

@@ -1,10 +1,5 @@
 using System.Collections.ObjectModel;
 
-using SteelCalc.Support;
-
-using SteelCalc.Views;
-using SteelCalc.ViewModel;
-
 namespace SteelCalc
 {
     static partial class DefaultData

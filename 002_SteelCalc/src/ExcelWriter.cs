@@ -727,9 +727,9 @@ namespace SteelCalc
             var prefix = string.Empty;
             if (!string.IsNullOrEmpty(profile.Symbol))
                 prefix = profile.Symbol + " ";
-            // When UsePrefixT is set, square and stripe profiles use "t" in place of their symbol
+            // When UsePrefixT is set, plate and stripe profiles use "t" in place of their symbol
             // prefix, with no separating space.
-            if (profile.Type == ProfileType.Square || profile.Type == ProfileType.Stripe)
+            if (profile.Type == ProfileType.Plate || profile.Type == ProfileType.Stripe)
                 if (specSettings.UsePrefixT)
                     prefix = "t";
             prefix = prefix.Replace('⌶', 'I');

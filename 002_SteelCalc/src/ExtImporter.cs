@@ -1,4 +1,3 @@
-using SteelCalc.Common;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -1695,7 +1695,7 @@ namespace SteelCalc
             writer.TimeOut = timeOut;
 
             AcadSettings set = (App.Current as App).Settings.Acad;
-            if (set.SelectedOutputIndex == OutputIndex.ForTable)
+            if (set.SelectedOutputIndex == OutputIndex.ForProject)
             {
                 if (set.OutputMarksList)
                     acadCreator.Marks = marks.ToList();

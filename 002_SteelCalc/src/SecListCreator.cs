@@ -39,14 +39,14 @@ namespace SteelCalc
 
             foreach (Section s in resultList) // Округление
             {
-                int wp = App.Current.Settings.Data.DetailWeightPrecision;
+                int wp = ((App)App.Current).Settings.Data.DetailWeightPrecision;
                 double result = Math.Round(s.Weight, wp, MidpointRounding.AwayFromZero);
                 // Small weights that round to 0 get up to two extra digits, e.g. 0.004 at
                 // precision 2 becomes 0.004 instead of 0.
                 if (result == 0) result = Math.Round(s.Weight, wp + 1, MidpointRounding.AwayFromZero);
                 if (result == 0) result = Math.Round(s.Weight, wp + 2, MidpointRounding.AwayFromZero);
                 s.Weight = result;
-                int mp = App.Current.Settings.Spec.MeterPrecision;
+                int mp = ((App)App.Current).Settings.Spec.MeterPrecision;
                 s.QuantityInMeters = Math.Round(s.QuantityInMeters, mp, MidpointRounding.AwayFromZero);
             }
             return resultList;

@@ -37,7 +37,7 @@ namespace SteelCalc
         /// </summary>
         public void CalculateWeight()
         {
-            bool isTons = App.Current.Settings.Spec.TsmUnitsAreTons;
+            bool isTons = ((App)App.Current).Settings.Spec.TsmUnitsAreTons;
             foreach (var pr in Profiles)
             {
                 foreach (var st in pr.Steels)
@@ -107,7 +107,7 @@ namespace SteelCalc
         /// <summary> Округление веса в соответствии с Настройками </summary>
         private double RoundWeight(double value)
         {
-            int prec = App.Current.Settings.Spec.TsmPrecision;
+            int prec = ((App)App.Current).Settings.Spec.TsmPrecision;
             double result = Math.Round(value, prec, MidpointRounding.AwayFromZero);
             if (result == 0) result = Math.Round(value, prec + 1, MidpointRounding.AwayFromZero);
             if (result == 0) result = Math.Round(value, prec + 2, MidpointRounding.AwayFromZero);

@@ -24,7 +24,7 @@ namespace SteelCalc
 		{
 			// For inconsistencies, each entry is expected to read as import value -> calculated
 			// value, matching the header.
-			if (type == TypeInfo.New)
+			if (type == TypeInfo.AddedElements)
 			{
 				tb_main.AppendText("В базу данных добавлены новые элементы. При необходимости откорректируйте параметры новых элементов, заполните пустые поля в окне редактора базы данных." + Environment.NewLine);
 				tb_main.AppendText("Список добавленных элементов:" + Environment.NewLine);
