@@ -1007,7 +1007,8 @@ namespace SteelCalc
         /// </summary>
         private Function GetNewFunction(string name)
         {
-            var newFunction = new Function(name);
+            // The shared group list is taken from the existing functions, as MainWindow does.
+            var newFunction = new Function(name) { Categories = functions.FirstOrDefault()?.Categories };
             foreach (var ec in functions)
                 if (ec.CompareTo(newFunction) == 1)
                 {

@@ -56,7 +56,7 @@ namespace SteelCalc
             if (cat == null) return;
 
             // Functions of the moved group are collected before the move and their Category is set
-            // again afterwards, so the combo boxes bound OneTime can show the group again.
+            // again afterwards, since a combo box may clear its selection while the group moves.
             List<Function> res = functions.Where((f) => (f.Category == cat)).ToList();//Функции выбранной группы
             int s = categories.IndexOf(cat);//Индекс
             if (s > 0)
