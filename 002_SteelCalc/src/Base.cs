@@ -2,6 +2,7 @@ using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows;
+using System.Xml.Serialization;
 
 namespace SteelCalc
 {
@@ -216,6 +217,8 @@ namespace SteelCalc
         //------ перечни, таблицы, коллекции и прочее для разных профилей  ------- 
         //---------------------------- перечни профилей --------------------------
 
+        // Symbols is rebuilt by the Type setter; saved copies would be appended to it on load
+        [XmlIgnore]
         public ObservableCollection<string> Symbols { get; set; } = new ObservableCollection<string> { };
 
         //---------------------------- табл. ГОСТ 19903 --------------------------
