@@ -1,21 +1,13 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using System.Reflection;
 using SteelCalc;
 using Xunit;
 
 public class OwnClassesTests
 {
-	// Equal-leg angles as the default catalogue builds them (ГОСТ 8509-93, symbol "L").
-	static BaseProfile Angles()
-	{
-		var p = new BaseProfile(true) { SelectedTypeName = "Прокатный профиль" };
-		p.Symbol = p.Symbols[2];
-		typeof(Data).Assembly.GetType("SteelCalc.DefaultData")
-			.GetMethod("CreateBeams11", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { p.Beams });
-		return p;
-	}
+	// Equal-leg angles of the default catalogue (ГОСТ 8509-93, symbol "L")
+	static BaseProfile Angles() => DefaultData.CreateData(null).Profiles.Single(p => p.Key == "RUS_L8509_93");
 
 	class FakeDetail : IDetail
 	{
