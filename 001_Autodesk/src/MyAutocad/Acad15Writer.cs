@@ -12,9 +12,9 @@ namespace MyAutocad
 		#region PRIVATE MEMBER VARIABLES
 		/// <summary>
 		/// The ProgID must match a registered, already running instance, because the writer
-		/// attaches to it and never starts one.
+		/// attaches to it and never starts one. The writers of other releases override it.
 		/// </summary>
-		private static readonly string AutoCADProgId = "AutoCAD.Application.20";
+		protected virtual string AutoCADProgId => "AutoCAD.Application.20";
 
 		private AcadApplication acad_app;
 
@@ -52,7 +52,7 @@ namespace MyAutocad
 		{
 			try
 			{
-				this.acad_app = (AcadApplication)Marshal.GetActiveObject(Acad15Writer.AutoCADProgId);
+				this.acad_app = (AcadApplication)Marshal.GetActiveObject(this.AutoCADProgId);
 
 				if (CreateNewFile)
 				{
