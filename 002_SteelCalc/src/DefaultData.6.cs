@@ -51,7 +51,6 @@ namespace SteelCalc
             // number before second.
             sections.Add(new BaseSecBeam(){Name = "36x4", LinearMeterWeight = 3.80, SectionArea = 4.84, Perimeter = 13.37});
             sections.Add(new BaseSecBeam(){Name = "40x2", LinearMeterWeight = 2.33, SectionArea = 2.97, Perimeter = 15.48});
-            sections.Add(new BaseSecBeam(){Name = "40x2", LinearMeterWeight = 2.33, SectionArea = 2.97, Perimeter = 15.48});
             sections.Add(new BaseSecBeam(){Name = "40x2.5", LinearMeterWeight = 2.85, SectionArea = 3.64, Perimeter = 15.36});
             sections.Add(new BaseSecBeam(){Name = "40x3", LinearMeterWeight = 3.36, SectionArea = 4.28, Perimeter = 15.23});
             sections.Add(new BaseSecBeam(){Name = "40x3.5", LinearMeterWeight = 3.85, SectionArea = 4.9, Perimeter = 15.1});

@@ -350,9 +350,7 @@ namespace SteelCalc
             Mark mark = new Mark();
             mark.Functions = functions;
             mark.MarkWeightChanged += UpdateTotalWeight;
-            // New marks report bolt weight changes to UpdateBoltSets, while marks loaded from a
-            // file report them to UpdateTotalWeight.
-            mark.MarkBoltsWeightChanged += UpdateBoltSets;
+            mark.MarkBoltsWeightChanged += UpdateTotalWeight;
             mark.Quantity = 1;
             mark.ShowHeaders = intSettings.ShowColumnHeaders;
 
@@ -1272,6 +1270,7 @@ namespace SteelCalc
                 foreach (BoltConnection item in mark.BoltConnections)
                     bolts.Add(item);
             }
+            bolts.AddRange(emptyMarkForBolts.BoltConnections);
 
             WinBase base_win = new WinBase(details, emptyComDetails, bolts);
             base_win.Owner = this;
@@ -1438,8 +1437,6 @@ namespace SteelCalc
                 if (category == null || string.IsNullOrEmpty(category.Name))
                     category = tableCategories.Last();
 
-                // If a named category is in use but missing from the categories collection,
-                // GetUsedCategories leaves it out of the table. IndexOf then returns -1.
                 int catIndex = tableCategories.IndexOf(category);
 
                 foreach (Detail det in mark.Details)
@@ -1603,7 +1600,7 @@ namespace SteelCalc
             else
                 fontName = set.FontFile;
 
-            if (!writer.SetTextStyle(fontName, false, false))
+            if (!writer.SetTextStyle(fontName, set.BoldFont, set.ItalicFont))
                 MessageBox.Show("Не найден шрифт. Используется шрифт по умолчанию.");
             writer.SetScale(set.Scale);
             writer.SetLayers(set.LargeThickness, set.SmallThickness);
@@ -3120,9 +3117,8 @@ namespace SteelCalc
                                     if (beam == null)
                                     {
                                         beam = new BaseSecBeam();
-                                        // A new beam name takes the token after the first space,
-                                        // so a section saved as "symbol name" gives "name".
-                                        beam.Name = xSection.Value.Split(' ')[1];
+                                        // A new beam name is the saved section less the symbol prefix.
+                                        beam.Name = xSection.Value.Substring(symbol.Length);
                                         selProf.Beams.Add(beam);
 
                                         addedElementsInfo.Add("Для профиля <" + selProf.Key + " " + selProf.Name +
@@ -3146,11 +3142,11 @@ namespace SteelCalc
                                     if (stripe == null)
                                     {
                                         stripe = new BaseSecStripe();
-                                        // Stripe sections are read as width х thickness with the
-                                        // Cyrillic letter х as the separator, after the symbol
-                                        // prefix is removed. Double.Parse uses the current
+                                        // Stripe sections are read as width x thickness (NameAuto),
+                                        // also with the Cyrillic letter х as the separator, after
+                                        // the symbol prefix is removed. Double.Parse uses the current
                                         // culture.
-                                        string[] sw = xSection.Value.Replace(selProf.Symbol + " ", "").Split('х');
+                                        string[] sw = xSection.Value.Replace(selProf.Symbol + " ", "").Split('x', 'х');
                                         double width = Double.Parse(sw[0]);
                                         double thick = Double.Parse(sw[1]);
                                         stripe = new BaseSecStripe() { Width = width, Thickness = thick };
@@ -3381,7 +3377,7 @@ namespace SteelCalc
                                     if (beam == null)
                                     {
                                         beam = new BaseSecBeam();
-                                        beam.Name = xSection.Value.Split(' ')[1];
+                                        beam.Name = xSection.Value.Substring(symbol.Length);
                                         selProf.Beams.Add(beam);
 
                                         addedElementsInfo.Add("Для профиля <" + selProf.Key + " " + selProf.Name +
@@ -3405,7 +3401,7 @@ namespace SteelCalc
                                     if (stripe == null)
                                     {
                                         stripe = new BaseSecStripe();
-                                        string[] sw = xSection.Value.Replace(selProf.Symbol + " ", "").Split('х');
+                                        string[] sw = xSection.Value.Replace(selProf.Symbol + " ", "").Split('x', 'х');
                                         double width = Double.Parse(sw[0]);
                                         double thick = Double.Parse(sw[1]);
                                         stripe = new BaseSecStripe() { Width = width, Thickness = thick };

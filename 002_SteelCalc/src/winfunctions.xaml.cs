@@ -45,6 +45,7 @@ namespace SteelCalc
             if (c != null)
             {
                 int idx = categories.IndexOf(c);
+                foreach (Function f in functions.Where(f => f.Category == c)) f.Category = null;
                 categories.Remove(c);
                 if(idx<categories.Count) lb_cat.SelectedIndex = idx;
             }
