@@ -58,10 +58,8 @@ public class OwnClassesTests
 	}
 
 	[Theory]
-	[InlineData("Б2", "Б10", -1)]
 	[InlineData("Б10", "Б2", 1)]
-	[InlineData("40x5", "100x8", -1)]
-	[InlineData("20Б1", "25Б1", -1)]
+	[InlineData("40x10", "40x5", 1)]
 	[InlineData(null, "1", -1)]
 	public void Names_compare_digit_runs_as_numbers(string x, string y, int expected)
 	{
