@@ -468,11 +468,13 @@ namespace SteelCalc
             det.InvQuantity = InvQuantity;
             det.Length = Length;
             det.Width = Width;
+            det.Thickness = Thickness;
             det.WeightPerUnit = WeightPerUnit;
             det.Perimeter = Perimeter;
             det.Weight = Weight;
             det.WeightAll = WeightAll;
             det.ExactWeight = ExactWeight;
+            det.ExactArea = ExactArea;
             det.PaintArea = PaintArea;
             det.PaintAreaAll = PaintAreaAll;
             det.UseExactWeight = UseExactWeight;

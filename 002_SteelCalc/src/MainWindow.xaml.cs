@@ -177,15 +177,15 @@ namespace SteelCalc
             // Показ в ListView столбца [Примечание]
             ShowAnnotColumn();
 
-            // Открытие при запуске файла
-            if (!string.IsNullOrEmpty(this.CurrentFileName))
-                OpenFileOnStartup(CurrentFileName);
-
             // emptyMarkForBolts holds bolt connections that belong to no mark. Quantity 1 counts
             // its bolts once in the totals.
             emptyMarkForBolts.Quantity = 1;
             emptyMarkForBolts.MarkWeightChanged += UpdateTotalWeight;
             emptyMarkForBolts.MarkBoltsWeightChanged += UpdateTotalWeight;
+
+            // Открытие при запуске файла
+            if (!string.IsNullOrEmpty(this.CurrentFileName))
+                OpenFileOnStartup(CurrentFileName);
 
             string def = (App.Current as App).Settings.Data.DefaultSteelMark;
             if (def != string.Empty)
@@ -568,9 +568,8 @@ namespace SteelCalc
                 return;
 
             ObservableCollection<Detail> details = selectedDataGrid.ItemsSource as ObservableCollection<Detail>;
-            // If no mark owns the grid's collection, mark is null here.
             Mark mark = marks.FirstOrDefault(m => m.Details == details);
-            if (!mark.ShowDetailsList)
+            if (mark == null || !mark.ShowDetailsList)
                 return;
 
             if (selectedDataGrid.SelectedItems.Count == 1)
@@ -579,7 +578,7 @@ namespace SteelCalc
                 // In single selection, the same index is selected again so the next row becomes
                 // current.
                 details.RemoveAt(index);
-                if (index < details.Count - 1)
+                if (index < details.Count)
                     selectedDataGrid.SelectedIndex = index;
                 mark.CalculateWeight();
                 thereAreChanges = true;
@@ -611,7 +610,7 @@ namespace SteelCalc
 
             ObservableCollection<Detail> details = selectedDataGrid.ItemsSource as ObservableCollection<Detail>;
             Mark mark = marks.FirstOrDefault(m => m.Details == details);
-            if (!mark.ShowDetailsList)
+            if (mark == null || !mark.ShowDetailsList)
                 return;
 
             Detail copy = selDetail.GetCopy(mark.CalculateWeight);
@@ -718,6 +717,10 @@ namespace SteelCalc
                     det.Number = cd.Number;
                     det.SelectedProfile = cd.SelectedProfile;
                     det.SelectedSecName = cd.SelectedSecName;
+                    det.SimpleSecName = cd.SimpleSecName;
+                    det.Thickness = cd.Thickness;
+                    det.WeightPerUnit = cd.WeightPerUnit;
+                    det.Perimeter = cd.Perimeter;
                     det.Length = cd.Length;
                     det.Width = cd.Width;
                     det.Weight = cd.Weight;
@@ -881,6 +884,10 @@ namespace SteelCalc
                     Detail det = CommonToDetail(item);
                     selMark.InsertDetail(det);
                     det.CalculateWeightAll();
+                    // IsReady is cleared, so the exact-weight dialog appears only the first time
+                    // the checkbox is toggled.
+                    if (det.UseExactWeight)
+                        det.IsReady = false;
 
                     // Once an unowned common part is placed in a mark, it is removed from
                     // emptyComDetails. From then on it is found through that mark, and it is not
@@ -888,13 +895,6 @@ namespace SteelCalc
                     if (emptyComDetails.Contains(item))
                         emptyComDetails.Remove(item);
                 }
-                // Only the last inserted detail has IsReady cleared, so the exact-weight dialog
-                // appears the first time its checkbox is toggled. If no details were selected, the
-                // list still holds earlier ones and Last() returns one of those.
-                Detail lastDet = selMark.Details.Last();
-                if (lastDet.UseExactWeight)
-                    lastDet.IsReady = false;
-
                 thereAreChanges = true;
             }
 
@@ -1101,6 +1101,10 @@ namespace SteelCalc
             if (result == true)
             {
                 InterfaceSettings intSet = (App.Current as App).Settings.Interface;
+                // The selected marks are taken before marks.Clear() empties the selection.
+                List<Mark> selected = new List<Mark>();
+                foreach (Mark item in lb_marks.SelectedItems)
+                    selected.Add(item);
                 if (intSet.SortMarks)
                 {
                     var sorted = marks.ToList();
@@ -1122,13 +1126,7 @@ namespace SteelCalc
                     SortDetails(list);
                 }
                 if (intSet.SortDetails1)
-                {
-                    List<Mark> list = new List<Mark>();
-                    foreach (Mark item in lb_marks.SelectedItems)
-                        list.Add(item);
-
-                    SortDetails(list);
-                }
+                    SortDetails(selected);
 
                 thereAreChanges = true;
             }
@@ -1322,6 +1320,8 @@ namespace SteelCalc
 
                 mark.ShowHeaders = (App.Current as App).Settings.Interface.ShowColumnHeaders;
             }
+            foreach (BoltConnection bolt in emptyMarkForBolts.BoltConnections)
+                bolt.CalculateWeight();
         }
 
         private void Btn_ShowDetList_Click(object sender, RoutedEventArgs e)
@@ -1924,12 +1924,16 @@ namespace SteelCalc
             ComboBox combo_pr = sender as ComboBox;
             Detail det = combo_pr.DataContext as Detail;
             DataGrid dg = GetDataGrid(combo_pr);
+            det?.CalculateWeight();
             if (!enableChangingOtherDetails)
                 return;
             foreach (Detail item in dg.SelectedItems) // Изменяются детали, которые были выбраны
             {
                 if (item != det)
+                {
                     item.SelectedSteel = det.SelectedSteel;
+                    item.CalculateWeight();
+                }
             }
 
             thereAreChanges = true;
@@ -2005,7 +2009,7 @@ namespace SteelCalc
                 DataGrid dg = sender as DataGrid;
                 int columnIndex = dg.Columns.IndexOf(e.Column);
 
-                Detail det = dg.SelectedItem as Detail;
+                Detail det = e.Row.Item as Detail;
                 if (columnIndex == 1 || columnIndex == 2) // Количество
                     det.CalculateWeightAll();
                 else if (columnIndex == 5) // Длина
@@ -2465,8 +2469,8 @@ namespace SteelCalc
         /// <summary>
         /// The Sheet and Annotation header columns are removed from the GridView, and references to
         /// them are kept in gvColumnSheet and gvColumnAnnot. Showing them adds the stored columns
-        /// back, so showing only works after an earlier hide has stored them. Hiding twice removes
-        /// nothing the second time.
+        /// back and clears them, so showing only works after an earlier hide has stored them.
+        /// Hiding twice removes nothing the second time.
         /// </summary>
         private void ShowAnnotColumn()
         {
@@ -2484,6 +2488,7 @@ namespace SteelCalc
                 GridView gv = lv_Headers.View as GridView;
                 gv.Columns.Add(col_09);
                 gv.Columns.Add(col_10);
+                gvColumnSheet = gvColumnAnnot = null;
             }
             else
             {
@@ -2730,6 +2735,9 @@ namespace SteelCalc
             ReadDataFromXml(doc);
 
             CurrentFileName = fileName;
+
+            this.Dispatcher.BeginInvoke(new Action(() => thereAreChanges = false),
+                System.Windows.Threading.DispatcherPriority.ContextIdle); // После окончания обработки
         }
 
         #region Запись данных в xml

@@ -37,9 +37,9 @@ namespace SteelCalc
             {
                 quant = value;
                 OnPropertyChanged();
-                CalculateWeightAll();
-
                 TotalBoltsWeight = BoltsWeight * quant;
+
+                CalculateWeightAll();
             }
         }
         public double WeightOfDetails
@@ -295,7 +295,7 @@ namespace SteelCalc
         {
             foreach (Detail det in Details)
             {
-                if (det.CompareTo(newDet) == 1)
+                if (det.CompareTo(newDet) > 0)
                 {
                     // The break right after Insert is required, because continuing the foreach
                     // over a modified collection throws InvalidOperationException.

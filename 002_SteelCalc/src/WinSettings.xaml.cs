@@ -120,11 +120,12 @@ namespace SteelCalc
             CreateDefaultParameters();
             //Выпуск спецификаций
             cb_ElemListPrecision.SelectedIndex = specSettings.ElemListPrecision;
+            // Tons first, so that a finer ton precision is not taken back by the precision check.
+            cb_unitsAreTons.IsChecked = specSettings.TsmUnitsAreTons;
             cb_TsmPrecision.SelectedIndex = specSettings.TsmPrecision;
             cb_DetPrecision.SelectedIndex = specSettings.DetailsPrecision;
             cb_PaintPrecision.SelectedIndex = specSettings.PaintPrecision;
             cb_MeterPrecision.SelectedIndex = specSettings.MeterPrecision;
-            cb_unitsAreTons.IsChecked = specSettings.TsmUnitsAreTons;
             cb_SteelStandart.IsChecked = specSettings.SteelStandart;
             cb_ex_paint.IsChecked = specSettings.IncludePaint;
             cb_ex_UseT.IsChecked = specSettings.UsePrefixT;

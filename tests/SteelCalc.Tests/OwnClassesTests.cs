@@ -47,6 +47,22 @@ public class OwnClassesTests
 	}
 
 	[Fact]
+	public void Mark_inserts_details_in_number_order()
+	{
+		var mark = new Mark();
+		foreach (var n in new[] { "2", "13а", "11а", "1" })
+			mark.InsertDetail(new Detail { Number = n });
+		Assert.Equal(new[] { "1", "2", "11а", "13а" }, mark.Details.Select(d => d.Number));
+	}
+
+	[Fact]
+	public void Copied_plate_keeps_its_thickness_and_area()
+	{
+		var copy = new Detail { Thickness = 10, ExactArea = 1.5 }.GetCopy(null);
+		Assert.Equal((10.0, 1.5), (copy.Thickness, copy.ExactArea));
+	}
+
+	[Fact]
 	public void Catalogue_profile_gives_its_section_names_in_place()
 	{
 		var det = new Detail { SelectedProfile = Angles() };
