@@ -54,14 +54,13 @@ namespace SteelCalc
             double scale = acadSettings.Scale;
             // The insertion point is stored in scaled units. Dividing by Scale brings it into
             // table units. For example, an insertion point of 1000 at Scale 100 gives 10.
-            insPointX = acadSettings.InsertionPointX / scale;
-            insPointY = acadSettings.InsertionPointY / scale;
-
-            // Only the CAD writer starts at the insertion point. With DxfWriter, cur_x and cur_y
-            // keep their default of 0 and the tables begin at the origin. The Y value is negated
-            // because the tables grow in positive y as rows are added.
+            // Only the CAD writer starts at the insertion point. With DxfWriter, the insertion
+            // point, cur_x and cur_y keep their default of 0 and the tables begin at the origin.
+            // The Y value is negated because the tables grow in positive y as rows are added.
             if (!(writer is DxfWriter))
             {
+                insPointX = acadSettings.InsertionPointX / scale;
+                insPointY = acadSettings.InsertionPointY / scale;
                 cur_x = insPointX;
                 cur_y = -insPointY;
             }
@@ -128,12 +127,13 @@ namespace SteelCalc
                     // column.
                     if (drw.Marks.Count == 0) continue;
 
-                    double yAfterOM = 0, yAfterReqProd = 0;
+                    double yAfterOM = cur_y, yAfterReqProd = cur_y;
                     if (acadSettings.OutputSpecOM)
                     {
                         CreateSpecificationOM(drw);
                         // The following tables start 8 units below where the OM specification
-                        // ended. If OM is off, yAfterOM stays 0 instead of -insPointY.
+                        // ended, the bolt list too if the two tables between are off.
+                        yAfterReqProd = cur_y;
                         yAfterOM = cur_y + 8;
                     }
                     if (acadSettings.OutputRequiredToProduce)
@@ -275,9 +275,8 @@ namespace SteelCalc
             if (specSettings.IncludePaint)
             {
                 writer.MultilineText("Площадь, м²", cur_x + 157.5, cur_y + indent_y, 34, fh_column, Alignment.LeftCenter);
-                // The paint sub-headers switch to line-by-line drawing at a lower threshold of
-                // 2.8.
-                if (fh_column > 2.8)
+                // The paint sub-headers switch to line-by-line drawing at the same threshold.
+                if (fh_column > 3.2)
                 {
                     writer.SimpleText("эле-", cur_x + 147.5, cur_y + 10 + indent_y + fh_column, fh_column, Alignment.LeftCenter);
                     writer.SimpleText("мента", cur_x + 147.5, cur_y + 15 + indent_y + fh_column, fh_column, Alignment.LeftCenter);

@@ -128,7 +128,7 @@ namespace SteelCalc
         void AddMarkToDrw(Mark mark, int drwIndex, bool onlyVisual)
         {
             lb_drawings.UpdateLayout();
-            // Needs a realised container; FindStackPanel takes the first StackPanel found in the
+            // FindStackPanel takes the first StackPanel found in the
             // item's visual tree, which must be the template's mark panel.
             ListBoxItem lbItem = lb_drawings.ItemContainerGenerator.ContainerFromIndex(drwIndex) as ListBoxItem;
             StackPanel sp1 = FindStackPanel(lbItem);

@@ -76,8 +76,8 @@ public class DxfWriterTests
 
 		var text = Find(dxf, "TEXT", 1, "Марка М1");
 		Assert.Equal(("Spec_Layer2", "Spec_Text", "7"), (Values(text, 8), Values(text, 7), Values(text, 40)));
-		// Bottom left: horizontal 0 and vertical 1, placed by the alignment point
-		Assert.Equal(("0", "1", "20", "-40"), (Values(text, 72), Values(text, 73), Values(text, 11), Values(text, 21)));
+		// Left baseline: horizontal 0 and vertical 0, placed by its first point alone
+		Assert.Equal(("0", "0", "20", "-40", ""), (Values(text, 72), Values(text, 73), Values(text, 10), Values(text, 20), Values(text, 11)));
 		var mtext = Find(dxf, "MTEXT", 1, "Масса\\Pвсего, кг");
 		Assert.Equal(("Spec_Layer2", "Spec_Text", "20", "-60", "5", "80", "5", "90"),
 			(Values(mtext, 8), Values(mtext, 7), Values(mtext, 10), Values(mtext, 20), Values(mtext, 40), Values(mtext, 41), Values(mtext, 71), Values(mtext, 50)));
