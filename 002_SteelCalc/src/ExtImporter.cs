@@ -136,7 +136,7 @@ namespace SteelCalc
                             if (weight != null)
                                 detail.WeightFromAS = double.Parse(weight.Value.Replace('.', ',')) / 1000;
                             if(xp.Element("exactWeight")!=null)
-                                detail.ExactWeight = double.Parse(weight.Value.Replace('.', ',')) / 1000;
+                                detail.ExactWeight = double.Parse(xp.Element("exactWeight").Value.Replace('.', ',')) / 1000;
                             var pArea = xp.Element("paintArea");
                             if (pArea != null)
                                 detail.PaintFromAS = double.Parse(pArea.Value.Replace('.', ',')) / 1000000;
@@ -356,7 +356,7 @@ namespace SteelCalc
                                             if (existGratSec == null)
                                                 existGratSec = GetNewSecGrating(existProfGrat, name, thickness, squareMeterWeight);
                                             DetailsHelper.UpdateDetailSections(detail);
-                                            detail.SelectedSecName = existGratSec.Name;
+                                            detail.SelectedSecName = (string.IsNullOrEmpty(existProfGrat.Symbol) ? "" : existProfGrat.Symbol + " ") + existGratSec.Name;
                                         }
                                     }
                                     break;

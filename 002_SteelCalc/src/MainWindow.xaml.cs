@@ -54,8 +54,8 @@ namespace SteelCalc
             {
                 cfn = value;
                 // Only the file name after the last backslash is shown in the title.
-                string fileName = cfn.Split('\\').Last();
-                Title = "Калькулятор металлоконструкций  [" + fileName + "]";
+                string fileName = cfn?.Split('\\').Last();
+                Title = cfn == null ? "Калькулятор металлоконструкций" : "Калькулятор металлоконструкций  [" + fileName + "]";
             }
         }
 
@@ -1738,14 +1738,13 @@ namespace SteelCalc
             if (!CheckFileSaving())
                 return;
 
-            // The current project is cleared before the file dialog opens, so cancelling the
-            // dialog still leaves an empty project.
-            EraseEverything(); // Очищаем 
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.Filter = "Файлы XML (*.xml)|*.xml";
 
             if (dlg.ShowDialog() == true)
             {
+                EraseEverything(); // Очищаем 
+                CurrentFileName = null;
                 string file = dlg.FileName;
                 var doc = XDocument.Load(file);
 
@@ -2307,6 +2306,7 @@ namespace SteelCalc
         {
             foreach (var bs in data.BoltSets)
             {
+                bs.BoltItems = data.BoltItems;
                 bs.BoltOrAnchor = data.BoltItems.FirstOrDefault(b => b.FullName == bs.BoltName);
                 bs.WasherUnderHead = data.BoltItems.FirstOrDefault(b => b.FullName == bs.WasherUnderHeadName);
                 bs.Washer1 = data.BoltItems.FirstOrDefault(b => b.FullName == bs.Washer1Name);
@@ -2592,6 +2592,7 @@ namespace SteelCalc
                 return;
 
             EraseEverything();
+            CurrentFileName = null;
             UpdateTotalWeight();
             thereAreChanges = false;
         }
@@ -2805,7 +2806,7 @@ namespace SteelCalc
                     {
                         XElement xSteel = new XElement("Steel");
                         xSteel.Add(new XAttribute("Name", det.SelectedSteel.Name));
-                        xSteel.Add(new XAttribute("Standart", det.SelectedSteel.Standart));
+                        xSteel.Add(new XAttribute("Standart", det.SelectedSteel.Standart ?? ""));
                         xSteel.Add(new XElement("Density", det.SelectedSteel.Density));
                         xDetail.Add(xSteel);
                     }
@@ -2917,7 +2918,7 @@ namespace SteelCalc
                     {
                         XElement xSteel = new XElement("Steel");
                         xSteel.Add(new XAttribute("Name", comDet.SelectedSteel.Name));
-                        xSteel.Add(new XAttribute("Standart", comDet.SelectedSteel.Standart));
+                        xSteel.Add(new XAttribute("Standart", comDet.SelectedSteel.Standart ?? ""));
                         xSteel.Add(new XElement("Density", comDet.SelectedSteel.Density));
                         xCommDet.Add(xSteel);
                     }
@@ -2975,35 +2976,35 @@ namespace SteelCalc
                     XElement xBolt = new XElement("BoltItemBolt");
                     xBoltSet.Add(xBolt);
                     xBolt.Add(new XAttribute("Name", boltConnection.SelectedSet.BoltOrAnchor.Name));
-                    xBolt.Add(new XAttribute("Standart", boltConnection.SelectedSet.BoltOrAnchor.Standart));
+                    xBolt.Add(new XAttribute("Standart", boltConnection.SelectedSet.BoltOrAnchor.Standart ?? ""));
                 }
                 if (boltConnection.SelectedSet.WasherUnderHead != null)
                 {
                     XElement xBuh = new XElement("BoltItemWuh");
                     xBoltSet.Add(xBuh);
                     xBuh.Add(new XAttribute("Name", boltConnection.SelectedSet.WasherUnderHead.Name));
-                    xBuh.Add(new XAttribute("Standart", boltConnection.SelectedSet.WasherUnderHead.Standart));
+                    xBuh.Add(new XAttribute("Standart", boltConnection.SelectedSet.WasherUnderHead.Standart ?? ""));
                 }
                 if (boltConnection.SelectedSet.Washer1 != null)
                 {
                     XElement xW1 = new XElement("BoltItemWasher1");
                     xBoltSet.Add(xW1);
                     xW1.Add(new XAttribute("Name", boltConnection.SelectedSet.Washer1.Name));
-                    xW1.Add(new XAttribute("Standart", boltConnection.SelectedSet.Washer1.Standart));
+                    xW1.Add(new XAttribute("Standart", boltConnection.SelectedSet.Washer1.Standart ?? ""));
                 }
                 if (boltConnection.SelectedSet.Washer2 != null)
                 {
                     XElement xW2 = new XElement("BoltItemWasher2");
                     xBoltSet.Add(xW2);
                     xW2.Add(new XAttribute("Name", boltConnection.SelectedSet.Washer2.Name));
-                    xW2.Add(new XAttribute("Standart", boltConnection.SelectedSet.Washer2.Standart));
+                    xW2.Add(new XAttribute("Standart", boltConnection.SelectedSet.Washer2.Standart ?? ""));
                 }
                 if (boltConnection.SelectedSet.Nut != null)
                 {
                     XElement xNut = new XElement("BoltItemNut");
                     xBoltSet.Add(xNut);
                     xNut.Add(new XAttribute("Name", boltConnection.SelectedSet.Nut.Name));
-                    xNut.Add(new XAttribute("Standart", boltConnection.SelectedSet.Nut.Standart));
+                    xNut.Add(new XAttribute("Standart", boltConnection.SelectedSet.Nut.Standart ?? ""));
                 }
 
                 xBoltSet.Add(new XElement("NutQuantity", boltConnection.SelectedSet.NutQuantity));
@@ -3569,7 +3570,7 @@ namespace SteelCalc
                     {
                         string name = xBolt.Attribute("Name").Value;
                         string standart = xBolt.Attribute("Standart").Value;
-                        BoltItem bi = data.BoltItems.FirstOrDefault(b => b.Name == name && b.Standart == standart && b.Type == BoltItemType.Bolt);
+                        BoltItem bi = data.BoltItems.FirstOrDefault(b => b.Name == name && b.Standart == standart && b.Type == (boltSet.IsAnchorSet ? BoltItemType.Anchor : BoltItemType.Bolt));
                         if (bi == null)
                         {
                             bi = new BoltItem(true) { Name = name, Standart = standart };

@@ -82,8 +82,10 @@ namespace SteelCalc
             if (s < categories.Count) //Если индекс в массиве
             {
                 cat = categories[s];
+                List<Function> res = functions.Where((f) => (f.Category == cat)).ToList();//Функции группы, перемещаемой вверх
                 categories.Insert(s - 1, cat);//Перемаещен на (s - 1) индекс
                 categories.RemoveAt(s + 1); //Удален со (s + 1) индекса
+                foreach (Function f in res) f.Category = cat;
             }
         }
 
