@@ -2952,7 +2952,7 @@ namespace SteelCalc
                 {
                     XElement xItem = new XElement("SpecItem");
                     xItem.Add(new XAttribute("Name", item.Name));
-                    xItem.Add(new XAttribute("Standart", item.Standart));
+                    xItem.Add(new XAttribute("Standart", item.Standart ?? ""));
                     xItem.Add(new XAttribute("Class", item.Class));
                     xItem.Add(new XElement("Annotation", item.Annotation));
 
