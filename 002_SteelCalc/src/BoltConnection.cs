@@ -416,7 +416,7 @@ namespace SteelCalc
                 bc.SelectedDiameter = bc.Diameters.FirstOrDefault(d => d.Diameter == SelectedDiameter.Diameter);
 
                 //Заполняем длины
-                if (set.BoltOrAnchor != null)
+                if (set.BoltOrAnchor != null && bc.SelectedDiameter != null)
                 {
                     if (!set.IsAnchorSet)
                     {
