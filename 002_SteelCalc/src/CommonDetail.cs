@@ -316,8 +316,8 @@ namespace SteelCalc
 			}
 		}
 		/// <summary>
-		/// Profiles, Steels, the profile and the steel are shared, not cloned. Thickness and the
-		/// weights start at zero until CalculateWeight runs.
+		/// Profiles, Steels, the profile and the steel are shared, not cloned. The weights start
+		/// at zero until CalculateWeight runs.
 		/// </summary>
 		public CommonDetail GetCopy()
 		{
@@ -331,6 +331,7 @@ namespace SteelCalc
 				InvQuantity = InvQuantity,
 				Length = Length,
 				Width = Width,
+				Thickness = Thickness,
 				WeightPerUnit = WeightPerUnit,
 				ExactWeight = ExactWeight,
 				UseExactWeight = UseExactWeight,
