@@ -115,7 +115,7 @@ namespace SteelCalc
             sections.Add(new BaseSecBentProfile { Name = "160x50x5", Thickness = 5, StripWidth = 237.6 });
             sections.Add(new BaseSecBentProfile { Name = "160x60x3", Thickness = 3, StripWidth = 266.7 });
             sections.Add(new BaseSecBentProfile { Name = "160x60x4", Thickness = 4, StripWidth = 261.8 });
-            sections.Add(new BaseSecBentProfile { Name = "160x60x5", Thickness = 5, StripWidth = 259.2 });
+            sections.Add(new BaseSecBentProfile { Name = "160x60x5", Thickness = 5, StripWidth = 257.6 });
             sections.Add(new BaseSecBentProfile { Name = "160x60x6", Thickness = 6, StripWidth = 253.3 });
             sections.Add(new BaseSecBentProfile { Name = "160x75x8", Thickness = 8, StripWidth = 273.4 });
             sections.Add(new BaseSecBentProfile { Name = "160x80x4", Thickness = 4, StripWidth = 301.8 });
