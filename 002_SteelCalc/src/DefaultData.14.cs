@@ -207,11 +207,10 @@ namespace SteelCalc
 			bolts.Add(new Bolt{Diameter = 14, Length = 150, ThreadLength = 40.0, Weight = 204.3, });
 			bolts.Add(new Bolt{Diameter = 14, Length = 160, ThreadLength = 40.0, Weight = 216.4, });
 			bolts.Add(new Bolt{Diameter = 14, Length = 170, ThreadLength = 40.0, Weight = 228.5, });
-			bolts.Add(new Bolt{Diameter = 14, Length = 220, ThreadLength = 40.0, Weight = 228.9, });
 			bolts.Add(new Bolt{Diameter = 14, Length = 180, ThreadLength = 40.0, Weight = 240.6, });
 			bolts.Add(new Bolt{Diameter = 14, Length = 190, ThreadLength = 40.0, Weight = 252.7, });
 			bolts.Add(new Bolt{Diameter = 14, Length = 200, ThreadLength = 40.0, Weight = 264.7, });
-			bolts.Add(new Bolt{Diameter = 14, Length = 220, ThreadLength = 57.0, Weight = 228.9, });
+			bolts.Add(new Bolt{Diameter = 14, Length = 220, ThreadLength = 57.0, Weight = 288.9, });
 			bolts.Add(new Bolt{Diameter = 14, Length = 240, ThreadLength = 57.0, Weight = 313.1, });
 			bolts.Add(new Bolt{Diameter = 14, Length = 260, ThreadLength = 57.0, Weight = 337.6, });
 			bolts.Add(new Bolt{Diameter = 14, Length = 280, ThreadLength = 57.0, Weight = 361.5, });
