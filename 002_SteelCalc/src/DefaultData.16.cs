@@ -216,7 +216,7 @@ namespace SteelCalc
             bolts.Add(new Bolt { Diameter = 27, Length = 200, ThreadLength = 66.00, Weight = 1108 });
             bolts.Add(new Bolt { Diameter = 27, Length = 220, ThreadLength = 66.00, Weight = 1196 });
             bolts.Add(new Bolt { Diameter = 27, Length = 240, ThreadLength = 66.00, Weight = 1285 });
-            bolts.Add(new Bolt { Diameter = 27, Length = 260, ThreadLength = 66.00, Weight = 1303 });
+            bolts.Add(new Bolt { Diameter = 27, Length = 260, ThreadLength = 66.00, Weight = 1373 });
             bolts.Add(new Bolt { Diameter = 27, Length = 280, ThreadLength = 66.00, Weight = 1461 });
             bolts.Add(new Bolt { Diameter = 27, Length = 300, ThreadLength = 66.00, Weight = 1549 });
             // Diameter 30 follows Length minus 25.5 (75 - 49.5) through Length 95, giving 69.5. It
