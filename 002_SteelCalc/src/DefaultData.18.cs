@@ -400,7 +400,7 @@ namespace SteelCalc
             bolts.Add(new Bolt { Diameter = 22, Length = 320, ThreadLength = 69, Weight = 907.400, });
             bolts.Add(new Bolt { Diameter = 22, Length = 340, ThreadLength = 69, Weight = 967.000, });
             bolts.Add(new Bolt { Diameter = 22, Length = 360, ThreadLength = 69, Weight = 1027.000, });
-            bolts.Add(new Bolt { Diameter = 22, Length = 380, ThreadLength = 69, Weight = 1036.000, });
+            bolts.Add(new Bolt { Diameter = 22, Length = 380, ThreadLength = 69, Weight = 1086.000, });
             bolts.Add(new Bolt { Diameter = 22, Length = 400, ThreadLength = 69, Weight = 1146.000, });
             bolts.Add(new Bolt { Diameter = 22, Length = 420, ThreadLength = 69, Weight = 1206.000, });
             bolts.Add(new Bolt { Diameter = 22, Length = 450, ThreadLength = 69, Weight = 1295.000, });
@@ -503,7 +503,7 @@ namespace SteelCalc
             bolts.Add(new Bolt { Diameter = 36, Length = 380, ThreadLength = 97, Weight = 2849.000, });
             bolts.Add(new Bolt { Diameter = 36, Length = 400, ThreadLength = 97, Weight = 3009.000, });
             bolts.Add(new Bolt { Diameter = 36, Length = 420, ThreadLength = 97, Weight = 3169.000, });
-            bolts.Add(new Bolt { Diameter = 36, Length = 450, ThreadLength = 97, Weight = 3109.000, });
+            bolts.Add(new Bolt { Diameter = 36, Length = 450, ThreadLength = 97, Weight = 3409.000, });
             bolts.Add(new Bolt { Diameter = 36, Length = 480, ThreadLength = 97, Weight = 3649.000, });
             bolts.Add(new Bolt { Diameter = 36, Length = 500, ThreadLength = 97, Weight = 3808.000, });
 
