@@ -302,6 +302,7 @@ namespace SteelCalc
                 bc.SelectedAnchor = null;
                 tb_Annotation.Text = string.Empty;
             }
+            bc.CalculateWeight();
             ShowParameters(bc);
         }
 
@@ -402,7 +403,7 @@ namespace SteelCalc
             // created dt_parameters. This guard keeps them from using the table before it exists.
             if (!this.IsLoaded) return; 
             dt_parameters.Rows.Clear();
-            if (boltConnection == null || boltConnection.SelectedDiameter == null)
+            if (boltConnection == null || boltConnection.SelectedDiameter == null || boltConnection.SelectedSet == null)
             {
                 tb_Annotation.Text = string.Empty;
                 return;
