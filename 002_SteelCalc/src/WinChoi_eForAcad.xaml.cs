@@ -231,8 +231,13 @@ namespace SteelCalc
                     settings.AcadVer = AcadVersion.Acad26;
                     break;
             }
-            // Fields were range-checked on LostFocus, but text typed into the last field and
-            // confirmed with Enter may reach here unchecked; unparsable text becomes 0.
+            // Fields are range-checked on LostFocus; text typed into the last field and confirmed
+            // with Enter is checked here the same way, and the dialog stays open if it was reverted.
+            string entered = tb_ins_point_x.Text + "|" + tb_ins_point_y.Text + "|" + tb_scale.Text;
+            Tb_LostFocus(tb_ins_point_x, e);
+            Tb_LostFocus(tb_ins_point_y, e);
+            Tb_LostFocus(tb_scale, e);
+            if (entered != tb_ins_point_x.Text + "|" + tb_ins_point_y.Text + "|" + tb_scale.Text) return;
             settings.InsertionPointX = StringToDouble(tb_ins_point_x.Text);
             settings.InsertionPointY = StringToDouble(tb_ins_point_y.Text);
             settings.Scale = StringToDouble(tb_scale.Text);
