@@ -86,7 +86,8 @@ namespace SteelCalc
         }
         private void btn_Cancel_Click(object sender, RoutedEventArgs e)
         {
-            thread.Abort();
+            if (thread != null) thread.Abort();
+            Close();
         }
         private void Window_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
