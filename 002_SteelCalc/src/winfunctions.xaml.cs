@@ -23,9 +23,10 @@ namespace SteelCalc
 
             this.functions = functions;
             // Groups come from the first function's list, so all functions are taken to share one
-            // list; with no functions, categories stays null and the group buttons and list have
-            // nothing to work on.
+            // list; with no functions, categories starts as a new empty list that added functions
+            // then share.
             if(functions.Count > 0) categories = functions[0].Categories;
+            else categories = new ObservableCollection<Category>();
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
