@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Windows;
 
 namespace SteelCalc
@@ -34,7 +35,7 @@ namespace SteelCalc
 			// but the dialog still returns true.
 			if (rb_area.IsChecked == true)
 			{
-				if (double.TryParse(tb_area.Text.Replace('.', ','), out var area) && area >= 0)
+				if (double.TryParse(tb_area.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var area) && area >= 0)
 				{
 					// WeightPerUnit is kg/m² for plates and gratings, taken at density 7850, so
 					// another grade scales it as Detail.CalculateWeight does.
@@ -45,7 +46,7 @@ namespace SteelCalc
 					det.ExactWeight = w;
 				}
 			}
-			else if (double.TryParse(tb_weight.Text.Replace('.', ','), out var weight) && weight >= 0)
+			else if (double.TryParse(tb_weight.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var weight) && weight >= 0)
 			{
 				det.ExactWeight = weight;
 				det.ExactArea = 0;

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Windows;
 
 namespace SteelCalc
@@ -21,9 +22,9 @@ namespace SteelCalc
 
 		private void Button_Click(object sender, RoutedEventArgs e)
 		{
-			// Dots become commas before parsing. Unparsable or negative input keeps the previous
+			// Commas become dots before parsing. Unparsable or negative input keeps the previous
 			// Weight, but the dialog still returns true.
-			if(double.TryParse(tb_weight.Text.Replace('.', ','), out var weight) && weight >= 0)
+			if(double.TryParse(tb_weight.Text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var weight) && weight >= 0)
 				Weight = weight;
 			DialogResult = true;
 		}
