@@ -192,7 +192,7 @@ namespace SteelCalc
             double totalWeight = 0, totalPaint = 0;
             foreach (Mark mark in Marks)
             {
-                CreateLsiRow(mark, ref totalWeight, ref totalPaint);
+                CreateMarksListRow(mark, ref totalWeight, ref totalPaint);
                 ProcessChanged.Invoke();
             }
 
@@ -208,7 +208,7 @@ namespace SteelCalc
             writer.SimpleText(DoubleToString(totalPaint), cur_x + 155 + indent_x, cur_y - indent_y, fh_cell, Alignment.LeftBottom);
 
             writer.VerLine(cur_x, cur_y, -8, true);
-            // The width must match CreateMarksListHeader and CreateLsiRow: 220 with the paint
+            // The width must match CreateMarksListHeader and CreateMarksListRow: 220 with the paint
             // columns, 185 without.
             int spec_width = specSettings.IncludePaint ? 220 : 185;
             writer.VerLine(cur_x + spec_width, cur_y, -8, true);
@@ -297,7 +297,7 @@ namespace SteelCalc
             writer.HorLine(cur_y, cur_x, spec_width, true);
         }
 
-        void CreateLsiRow(Mark mark, ref double totalWeight, ref double totalPaint)
+        void CreateMarksListRow(Mark mark, ref double totalWeight, ref double totalPaint)
         {
             cur_y += 8;
 

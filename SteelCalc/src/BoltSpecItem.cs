@@ -59,7 +59,7 @@ namespace SteelCalc
         {
             // With anchor weight excluded in settings, anchors keep their previous WeightAll.
             if (IsAnchor && !((App)Application.Current).Settings.Spec.IncludeAnchorWeight) return;
-            double w = ((double)Weight * Quantity / 1000);
+            double w = Weight * Quantity / 1000;
             double r = Math.Round(w, 2, MidpointRounding.AwayFromZero);
             // Small totals would round to zero at two places, e.g. 0.4 × 10 / 1000 = 0.004 gives
             // 0.00, so three places are kept.

@@ -55,9 +55,7 @@ namespace SteelCalc
         {
             if (timeOut > 0)
             {
-                var rnd = new Random();
-                var count = rnd.Next(timeOut);
-                Thread.Sleep(count);
+                Thread.Sleep(new Random().Next(timeOut));
                 TimeChanged.Invoke();
             }
         }
@@ -740,7 +738,7 @@ namespace SteelCalc
         /// Each mark takes a block of rows starting at row 5, below the header in rows 2 to 4. The
         /// block holds one row per detail, then one spare row, then an optional weld-weight row.
         /// The mark name (column 1) and the element weight (column 9) are merged down the whole
-        /// block. The variable col counts rows, not columns.
+        /// block.
         /// </summary>
         private void CreateSpecOM()
         {
@@ -771,61 +769,61 @@ namespace SteelCalc
             int last_row = 5;
             foreach (var mark in MarksForSpec)
             {
-                int col = last_row;
+                int row = last_row;
                 foreach (var detail in mark.Details)
                 {
                     ProcessChanged.Invoke();
-                    sheet.Cells[col, 2].Value = detail.Number;
+                    sheet.Cells[row, 2].Value = detail.Number;
                     // Quantities of zero or less leave their cells blank.
                     Wait();
                     if (detail.DirQuantity > 0)
-                        sheet.Cells[col, 3].Value = detail.DirQuantity;
+                        sheet.Cells[row, 3].Value = detail.DirQuantity;
                     Wait();
                     if (detail.InvQuantity > 0)
-                        sheet.Cells[col, 4].Value = detail.InvQuantity;
+                        sheet.Cells[row, 4].Value = detail.InvQuantity;
                     Wait();
                     string stringName;
                     if (excelSettings.FullSectiomName)
                         stringName = detail.GetNameWidthWord();
                     else
                         stringName = detail.GetNameWidthSymbol();
-                    sheet.Cells[col, 5].Value = stringName;
+                    sheet.Cells[row, 5].Value = stringName;
                     Wait();
-                    sheet.Cells[col, 6].Value = detail.Length;
+                    sheet.Cells[row, 6].Value = detail.Length;
                     Wait();
-                    sheet.Cells[col, 7].Value = detail.Weight;
+                    sheet.Cells[row, 7].Value = detail.Weight;
                     Wait();
-                    sheet.Cells[col, 8].Value = detail.WeightAll;
+                    sheet.Cells[row, 8].Value = detail.WeightAll;
                     Wait();
                     if (detail.SelectedSteel != null)
-                        sheet.Cells[col, 10].Value = detail.SelectedSteel.Name;
+                        sheet.Cells[row, 10].Value = detail.SelectedSteel.Name;
                     Wait();
                     if (!string.IsNullOrEmpty(detail.Annotation))
-                        sheet.Cells[col, 11].Value = detail.Annotation;
+                        sheet.Cells[row, 11].Value = detail.Annotation;
                     Wait();
-                    col++;
+                    row++;
                 }
-                CellsToRange(1, 4, last_row, col).HorizontalAlignment = XlHAlign.xlHAlignCenter;
-                CellsToRange(5, 5, last_row, col).HorizontalAlignment = XlHAlign.xlHAlignLeft;
-                CellsToRange(6, 10, last_row, col).HorizontalAlignment = XlHAlign.xlHAlignCenter;
-                CellsToRange(11, 11, last_row, col).HorizontalAlignment = XlHAlign.xlHAlignLeft;
+                CellsToRange(1, 4, last_row, row).HorizontalAlignment = XlHAlign.xlHAlignCenter;
+                CellsToRange(5, 5, last_row, row).HorizontalAlignment = XlHAlign.xlHAlignLeft;
+                CellsToRange(6, 10, last_row, row).HorizontalAlignment = XlHAlign.xlHAlignCenter;
+                CellsToRange(11, 11, last_row, row).HorizontalAlignment = XlHAlign.xlHAlignLeft;
                 // Leaves one empty row after the details of each mark. The alignment ranges above
                 // already include this row.
-                col++;
+                row++;
 
                 // Строка веса сварки
                 if (mark.WeldWeight > 0)
                 {
                     var welding_str = $"Вес сварных швов {mark.WeldPercentage}%";
-                    MergeAndWrite(2, 7, col, col, welding_str, CellFormat.LeftDown);
-                    MergeAndWriteDouble(8, 8, col, col, mark.WeldWeight, false);
-                    col++;
+                    MergeAndWrite(2, 7, row, row, welding_str, CellFormat.LeftDown);
+                    MergeAndWriteDouble(8, 8, row, row, mark.WeldWeight, false);
+                    row++;
                 }
 
-                MergeAndWrite(1, 1, last_row, col - 1, mark.Name, CellFormat.Center);
-                MergeAndWriteDouble(9, 9, last_row, col - 1, mark.Weight, true);
+                MergeAndWrite(1, 1, last_row, row - 1, mark.Name, CellFormat.Center);
+                MergeAndWriteDouble(9, 9, last_row, row - 1, mark.Weight, true);
 
-                last_row = col;
+                last_row = row;
             }
 
             // Границы
@@ -853,7 +851,7 @@ namespace SteelCalc
             excel_app.Visible = true;
             excel_app.SheetsInNewWorkbook = 1;
             excel_app.Workbooks.Add(Type.Missing);
-            book = excel_app.ActiveWorkbook as Workbook;
+            book = excel_app.ActiveWorkbook;
         }
 
         /// <summary>

@@ -42,21 +42,21 @@ namespace SteelCalc
             {
                 foreach (var st in pr.Steels)
                 {
-                    foreach (var shortName in st.Sections)
+                    foreach (var section in st.Sections)
                     {
-                        double shortWeight = 0;
-                        for (int i = 0; i < shortName.Weight.Length; i++)
+                        double sectionWeight = 0;
+                        for (int i = 0; i < section.Weight.Length; i++)
                         {
                             // Conversion happens before rounding, so precision applies to tonnes,
                             // e.g. 1234.5 kg becomes 1.2345 t, then 1.23 at precision 2.
-                            if (isTons) shortName.Weight[i] /= 1000; // кг на тонны
-                            shortName.Weight[i] = RoundWeight(shortName.Weight[i]);
+                            if (isTons) section.Weight[i] /= 1000; // кг на тонны
+                            section.Weight[i] = RoundWeight(section.Weight[i]);
                             // Parents sum rounded child values, so each total equals the sum of
                             // the figures shown at the level below it.
-                            st.Weight[i] += shortName.Weight[i];
-                            shortWeight += shortName.Weight[i];
+                            st.Weight[i] += section.Weight[i];
+                            sectionWeight += section.Weight[i];
                         }
-                        shortName.TotalWeight = RoundWeight(shortWeight);
+                        section.TotalWeight = RoundWeight(sectionWeight);
                     }
 
                     double steelWeight = 0;
