@@ -20,11 +20,11 @@ namespace SteelCalc
         /// </summary>
         public int CompareTo(object obj)
         {
-            var str2 = obj as BaseSteel;
-            if (str2 == null)
+            var other = obj as BaseSteel;
+            if (other == null)
                 return 0;
 
-            return Name.CompareTo(str2.Name);
+            return Name.CompareTo(other.Name);
         }
 
         public BaseSteel() { }

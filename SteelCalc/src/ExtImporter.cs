@@ -174,7 +174,7 @@ namespace SteelCalc
                                         if (existingProfile != null)
                                             detail.SelectedProfile = existingProfile;
                                         else
-                                            detail.SelectedProfile = GetNewProfeile(key, ProfileType.Beam);
+                                            detail.SelectedProfile = GetNewProfile(key, ProfileType.Beam);
                                         // Section lists are refreshed after SelectedProfile
                                         // changes and before SelectedSecName is set, so the name
                                         // can be found in the refreshed lists.
@@ -209,7 +209,7 @@ namespace SteelCalc
                                     if (profilesPlate != null)
                                         detail.SelectedProfile = profilesPlate;
                                     else
-                                        detail.SelectedProfile = GetNewProfeile("Plate", ProfileType.Plate);
+                                        detail.SelectedProfile = GetNewProfile("Plate", ProfileType.Plate);
 
                                     var symbolStrPlate = string.Empty;
                                     if (!string.IsNullOrEmpty(detail.SelectedProfile.Symbol))
@@ -286,7 +286,7 @@ namespace SteelCalc
                                             if (profilesGrat != null)
                                                 detail.SelectedProfile = profilesGrat;
                                             else
-                                                detail.SelectedProfile = GetNewProfeile("Pvl", ProfileType.Grating);
+                                                detail.SelectedProfile = GetNewProfile("Pvl", ProfileType.Grating);
                                             // Matching uses Contains, so the first grating whose
                                             // name includes that word wins, for example "12" would
                                             // also match a name containing "120".
@@ -310,7 +310,7 @@ namespace SteelCalc
                                                 if (profilesGratR != null)
                                                     detail.SelectedProfile = profilesGratR;
                                                 else
-                                                    detail.SelectedProfile = GetNewProfeile("Romb", ProfileType.Grating);
+                                                    detail.SelectedProfile = GetNewProfile("Romb", ProfileType.Grating);
                                                 var existGratSec = detail.SelectedProfile.Gratings.FirstOrDefault(g => g.Thickness == thickness);
                                                 var symbolStrGratR = string.Empty;
                                                 if (!string.IsNullOrEmpty(detail.SelectedProfile.Symbol))
@@ -329,7 +329,7 @@ namespace SteelCalc
                                                 if (profilesGratCh != null)
                                                     detail.SelectedProfile = profilesGratCh;
                                                 else
-                                                    detail.SelectedProfile = GetNewProfeile("Chechev", ProfileType.Grating);
+                                                    detail.SelectedProfile = GetNewProfile("Chechev", ProfileType.Grating);
                                                 var existGratSec = detail.SelectedProfile.Gratings.FirstOrDefault(g => g.Thickness == thickness);
                                                 var symbolStrGratCh = string.Empty;
                                                 if (!string.IsNullOrEmpty(detail.SelectedProfile.Symbol))
@@ -471,7 +471,7 @@ namespace SteelCalc
         private BaseProfile GetNewGrating(string series)
         {
             var newProfile = new BaseProfile(true);
-            // Index 4 is the Grating type in the order GetNewProfeile uses.
+            // Index 4 is the Grating type in the order GetNewProfile uses.
             newProfile.SelectedTypeName = newProfile.TypeNames[4];
             newProfile.Key = GetNewGratingKey();
             newProfile.Name = series;
@@ -1024,7 +1024,7 @@ namespace SteelCalc
         /// The key doubles as the display name. Any type not listed in the switch leaves
         /// SelectedTypeName unset.
         /// </summary>
-        private BaseProfile GetNewProfeile(string key, ProfileType profileType)
+        private BaseProfile GetNewProfile(string key, ProfileType profileType)
         {
             var newProfile = new BaseProfile(true) { Key = key, Name = key };
             switch (profileType)

@@ -1077,7 +1077,7 @@ namespace SteelCalc
             int selMarkIndex = lb_marks.SelectedIndex;
 
             WinBolts winBolts = new WinBolts(marks, emptyMarkForBolts, selMarkIndex);
-            winBolts.BoltkWeightChanged += UpdateTotalWeight;
+            winBolts.BoltsWeightChanged += UpdateTotalWeight;
             winBolts.TempBoltSpec = tempBoltSpec;
             winBolts.Owner = this;
             winBolts.ShowDialog();

@@ -774,10 +774,10 @@ namespace SteelCalc
 								profile.Gratings.Remove(grating);
 							break;
 						case ProfileType.ProfSheet:
-							List<BaseSecPSheet> prosf = new List<BaseSecPSheet>();
+							List<BaseSecPSheet> profSheets = new List<BaseSecPSheet>();
 							foreach (BaseSecPSheet sheet in dg_sections.SelectedItems)
-								prosf.Add(sheet);
-							foreach (BaseSecPSheet sheet in prosf)
+								profSheets.Add(sheet);
+							foreach (BaseSecPSheet sheet in profSheets)
 								profile.ProfSheets.Remove(sheet);
 							break;
 					}

@@ -26,7 +26,7 @@ namespace SteelCalc
 
         private int _currentMarkIndex; //индекс выбранной в окне марки
         public List<BoltSpecItem> TempBoltSpec { get; set; } //временная спецификация болтов
-        public event Action BoltkWeightChanged;
+        public event Action BoltsWeightChanged;
         private BoltClass defaultBoltClass;
         DataTable dt_parameters;
 
@@ -312,8 +312,7 @@ namespace SteelCalc
             // The new cell text is pushed to the source right away, so PackThickness or Quantity
             // already holds the edited value when the lengths or weight are recalculated below.
             TextBox tb = e.EditingElement as TextBox;
-            BindingExpression x = tb.GetBindingExpression(TextBox.TextProperty);
-            x.UpdateSource();
+            tb.GetBindingExpression(TextBox.TextProperty).UpdateSource();
 
             //если редактировалась толщина пакета, пересчитать длины
             if (e.Column.Header.ToString() == "Толщина пакета")
@@ -566,7 +565,7 @@ namespace SteelCalc
                 mark.BoltConnections.Remove(bc);
             mark.CalculateBoltsWeight();
             Renumber(mark.BoltConnections);
-            BoltkWeightChanged();
+            BoltsWeightChanged();
         }
 
 
