@@ -949,7 +949,7 @@ namespace SteelCalc
             {
                 foreach (Detail det in selectedMark.Details)
                 {
-                    if (CompareDeteilWithComDet(item, det))
+                    if (CompareDetailWithComDet(item, det))
                         exclude.Add(item);
                 }
             }
@@ -976,7 +976,7 @@ namespace SteelCalc
             {
                 foreach (CommonDetail item in comDets)
                 {
-                    if (CompareDeteilWithComDet(item, detail))
+                    if (CompareDetailWithComDet(item, detail))
                         return item;
                 }
             }
@@ -998,7 +998,7 @@ namespace SteelCalc
                 return false;
         }
 
-        private bool CompareDeteilWithComDet(CommonDetail cd, Detail det)
+        private bool CompareDetailWithComDet(CommonDetail cd, Detail det)
         {
             if (cd.Number == det.Number && cd.SelectedProfile == det.SelectedProfile
             && cd.SelectedSecName == det.SelectedSecName && cd.SelectedSteel == det.SelectedSteel
@@ -1094,10 +1094,10 @@ namespace SteelCalc
         #region [-----Другие кнопки -----]
         private void Btn_SortDet_Click(object sender, RoutedEventArgs e)
         {
-            WinSort wina = new WinSort();
-            wina.Owner = this;
-            wina.WindowStartupLocation = WindowStartupLocation.CenterOwner;
-            bool? result = wina.ShowDialog();
+            WinSort winSort = new WinSort();
+            winSort.Owner = this;
+            winSort.WindowStartupLocation = WindowStartupLocation.CenterOwner;
+            bool? result = winSort.ShowDialog();
             if (result == true)
             {
                 InterfaceSettings intSet = (App.Current as App).Settings.Interface;
@@ -1278,18 +1278,18 @@ namespace SteelCalc
 
         private void Btn_Settings_Click(object sender, RoutedEventArgs e)
         {
-            WinSettings wine = new WinSettings();
-            wine.Owner = this;
-            wine.WindowStartupLocation = WindowStartupLocation.CenterOwner;
-            wine.ShowDialog();
+            WinSettings winSettings = new WinSettings();
+            winSettings.Owner = this;
+            winSettings.WindowStartupLocation = WindowStartupLocation.CenterOwner;
+            winSettings.ShowDialog();
 
-            if (wine.SettingsHaveChanged)
+            if (winSettings.SettingsHaveChanged)
             {
                 Settings set = (App.Current as App).Settings;
 
                 // A changed default weld percentage is applied to existing marks only when the
                 // user asked for that.
-                if (wine.SetWeldForAllMarks)
+                if (winSettings.SetWeldForAllMarks)
                 {
                     foreach (Mark mark in marks)
                         mark.WeldPercentage = set.Data.WeldingPercentage;
@@ -2572,7 +2572,7 @@ namespace SteelCalc
             var dg = sender as DataGrid;
             if (dg == null) return;
 
-            ListBoxItem lbi = FindContiningListBoxItem(dg);
+            ListBoxItem lbi = FindContainingListBoxItem(dg);
             if (lbi != null)
             {
                 lb_marks.SelectedItems.Clear();
@@ -2580,7 +2580,7 @@ namespace SteelCalc
             }
         }
 
-        private ListBoxItem FindContiningListBoxItem(DependencyObject element)
+        private ListBoxItem FindContainingListBoxItem(DependencyObject element)
         {
             while (element != null && !(element is ListBoxItem))
             {
@@ -2988,10 +2988,10 @@ namespace SteelCalc
                 }
                 if (boltConnection.SelectedSet.WasherUnderHead != null)
                 {
-                    XElement xBuh = new XElement("BoltItemWuh");
-                    xBoltSet.Add(xBuh);
-                    xBuh.Add(new XAttribute("Name", boltConnection.SelectedSet.WasherUnderHead.Name));
-                    xBuh.Add(new XAttribute("Standart", boltConnection.SelectedSet.WasherUnderHead.Standart ?? ""));
+                    XElement xWuh = new XElement("BoltItemWuh");
+                    xBoltSet.Add(xWuh);
+                    xWuh.Add(new XAttribute("Name", boltConnection.SelectedSet.WasherUnderHead.Name));
+                    xWuh.Add(new XAttribute("Standart", boltConnection.SelectedSet.WasherUnderHead.Standart ?? ""));
                 }
                 if (boltConnection.SelectedSet.Washer1 != null)
                 {
@@ -3595,11 +3595,11 @@ namespace SteelCalc
                         }
                         boltSet.BoltOrAnchor = bi;
                     }
-                    var xBuh = xBoltSet.Element("BoltItemWuh");
-                    if (xBuh != null)
+                    var xWuh = xBoltSet.Element("BoltItemWuh");
+                    if (xWuh != null)
                     {
-                        string name = xBuh.Attribute("Name").Value;
-                        string standart = xBuh.Attribute("Standart").Value;
+                        string name = xWuh.Attribute("Name").Value;
+                        string standart = xWuh.Attribute("Standart").Value;
                         BoltItem bi = data.BoltItems.FirstOrDefault(b => b.Name == name && b.Standart == standart && b.Type == BoltItemType.Washer);
                         if (bi == null)
                         {
