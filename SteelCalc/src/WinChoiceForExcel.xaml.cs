@@ -54,7 +54,7 @@ namespace SteelCalc
         /// Must mirror the hidden layout set in Window_Loaded and in the Unchecked handler, 700
         /// shown against 420 hidden.
         /// </summary>
-        private void cb_SpecSM_Checked(object sender, RoutedEventArgs e)
+        private void cb_SpecOM_Checked(object sender, RoutedEventArgs e)
         {
             tb_select.Visibility = Visibility.Visible;
             Width = 700;
@@ -62,7 +62,7 @@ namespace SteelCalc
             sp_buttons.Visibility = Visibility.Visible;
         }
 
-        private void cb_SpecSM_Unchecked(object sender, RoutedEventArgs e)
+        private void cb_SpecOM_Unchecked(object sender, RoutedEventArgs e)
         {
             tb_select.Visibility = Visibility.Hidden;
             Width = 420;

@@ -113,7 +113,7 @@ namespace SteelCalc
                 marks.Remove(item);
             }
         }
-        private void Click_Сlear(object sender, RoutedEventArgs e)
+        private void Click_Clear(object sender, RoutedEventArgs e)
         {
             foreach (var drw in Drawings)
                 foreach (var mark in drw.Marks)
@@ -152,13 +152,13 @@ namespace SteelCalc
             StackPanel sp1 = (StackPanel)btn.Parent;
             Border b = (Border)sp1.Parent;
             StackPanel sp2 = (StackPanel)b.Parent;
-            int breakIndex = sp2.Children.IndexOf(b);
+            int markIndex = sp2.Children.IndexOf(b);
             sp2.Children.Remove(b);
 
             int drwIndex = GetDrwIndex(sp2);
 
             var drawing = Drawings[drwIndex];
-            var mark = drawing.Marks[breakIndex];
+            var mark = drawing.Marks[markIndex];
             drawing.Marks.Remove(mark);
             InsertMarkToList(mark);
         }
