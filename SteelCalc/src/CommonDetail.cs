@@ -306,9 +306,9 @@ namespace SteelCalc
 				case ProfileType.BentProfile: return SelectedProfile.ShortName + " " + SimpleSecName;
 				case ProfileType.Stripe:
 					var name = SelectedProfile.ShortName;
-					// When StripeIntoSheet is on, Profiles must hold a profile with IsSysPlate
-					// set, or this throws.
-					if (((App)Application.Current).Settings.Data.StripeIntoSheet) name = plate.ShortName;
+					// When StripeIntoSheet is on, the stripe is named as the system plate, if
+					// Profiles holds one.
+					if (((App)Application.Current).Settings.Data.StripeIntoSheet && plate != null) name = plate.ShortName;
 					return name + " " + SimpleSecName;
 				case ProfileType.Grating: return SelectedProfile.ShortName + " " + SimpleSecName + " x " + Width;
 				case ProfileType.ProfSheet: return SelectedProfile.ShortName + " " + SelectedSecName;

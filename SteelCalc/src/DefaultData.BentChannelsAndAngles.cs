@@ -207,7 +207,7 @@ namespace SteelCalc
             sections.Add(new BaseSecBentProfile { Name = "100x4", Thickness = 4, StripWidth = 190.8 });
             sections.Add(new BaseSecBentProfile { Name = "100x5", Thickness = 5, StripWidth = 189.6 });
             sections.Add(new BaseSecBentProfile { Name = "100x6", Thickness = 6, StripWidth = 186.7 });
-            sections.Add(new BaseSecBentProfile { Name = "120x5", Thickness = 5, StripWidth = 231.8 });
+            sections.Add(new BaseSecBentProfile { Name = "120x5", Thickness = 5, StripWidth = 229.6 });
             sections.Add(new BaseSecBentProfile { Name = "160x4", Thickness = 4, StripWidth = 310.8 });
         }
     }

@@ -321,7 +321,7 @@ namespace SteelCalc
                     return SelectedProfile.ShortName + " " + SimpleSecName;
                 case ProfileType.Stripe:
                     string shortName = SelectedProfile.ShortName;
-                    if (((App)Application.Current).Settings.Data.StripeIntoSheet)
+                    if (((App)Application.Current).Settings.Data.StripeIntoSheet && plate != null)
                         shortName = plate.ShortName;
                     return shortName + " " + SimpleSecName;
                 case ProfileType.Grating:

@@ -1746,7 +1746,16 @@ namespace SteelCalc
                 EraseEverything(); // Очищаем 
                 CurrentFileName = null;
                 string file = dlg.FileName;
-                var doc = XDocument.Load(file);
+                XDocument doc;
+                try
+                {
+                    doc = XDocument.Load(file);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Файл поврежден или имеет неверный формат. " + Environment.NewLine + ex.Message, "Ошибка");
+                    return;
+                }
 
                 ExtImporter importer = new ExtImporter(doc, functions);
 
@@ -2617,7 +2626,18 @@ namespace SteelCalc
                 EraseEverything();
 
                 string file = dlg.FileName;
-                XDocument doc = XDocument.Load(file);
+                XDocument doc;
+                try
+                {
+                    doc = XDocument.Load(file);
+                }
+                catch (Exception ex)
+                {
+                    // The project is already erased, so it keeps no file name to be saved over.
+                    CurrentFileName = null;
+                    MessageBox.Show("Файл поврежден или имеет неверный формат." + Environment.NewLine + ex.Message, "Ошибка");
+                    return;
+                }
 
                 ReadDataFromXml(doc);
 
@@ -2731,7 +2751,17 @@ namespace SteelCalc
         /// </summary>
         public void OpenFileOnStartup(string fileName)
         {
-            XDocument doc = XDocument.Load(fileName);
+            XDocument doc;
+            try
+            {
+                doc = XDocument.Load(fileName);
+            }
+            catch (Exception ex)
+            {
+                CurrentFileName = null;
+                MessageBox.Show("Файл поврежден или имеет неверный формат." + Environment.NewLine + ex.Message, "Ошибка");
+                return;
+            }
 
             ReadDataFromXml(doc);
 
@@ -3257,9 +3287,9 @@ namespace SteelCalc
 
                     mark.Quantity = Int32.Parse(xMark.Element("Quantity").Value);
 
-                    // The decimal point is swapped for a comma, so this parse expects a comma
-                    // decimal separator in the current culture.
-                    mark.WeldPercentage = Double.Parse(xMark.Element("WeldPercentage").Value.Replace('.', ','));
+                    // The file writes a decimal point, so the number is read with the invariant
+                    // culture, and a comma is taken as the point.
+                    mark.WeldPercentage = Double.Parse(xMark.Element("WeldPercentage").Value.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
 
                     #region Загрузка функций
                     mark.Functions = functions;
@@ -3462,7 +3492,7 @@ namespace SteelCalc
                             comDet.ExactWeight = StringToDouble(xExactWeight.Value);
                         var xExactArea = xEmptyCommonDet.Element("ExactArea");
                         if (xExactArea != null)
-                            comDet.ExactArea = Double.Parse(xExactArea.Value.Replace('.', ','));
+                            comDet.ExactArea = Double.Parse(xExactArea.Value.Replace(',', '.'), System.Globalization.CultureInfo.InvariantCulture);
 
                         #region Марка стали
                         comDet.Steels = data.Steels;

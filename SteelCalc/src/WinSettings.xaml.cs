@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
@@ -107,8 +108,8 @@ namespace SteelCalc
                 rb_IncreasePrecision.IsChecked = true;
             else 
                 rb_NotIncreasePrecision.IsChecked = true;
-            // Numbers are shown with a dot. Apply and the LostFocus checks turn the dot back into
-            // a comma before parsing.
+            // Numbers are shown with a dot. Apply and the LostFocus checks read them with the
+            // invariant culture, a comma taken as the dot.
             tbox_weld.Text = dataSettings.WeldingPercentage.ToString().Replace(',', '.');
             // The "apply to all marks" option is never stored. It starts unchecked each time and
             // only reaches the caller through SetWeldForAllMarks.
@@ -235,7 +236,7 @@ namespace SteelCalc
             if (rb_IncreasePrecision.IsChecked == true)
                 dataSettings.IfZeroIncreasePrecision = true;
             else dataSettings.IfZeroIncreasePrecision = false;
-            dataSettings.WeldingPercentage = Double.Parse(tbox_weld.Text.Replace('.', ','));
+            dataSettings.WeldingPercentage = Double.Parse(tbox_weld.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             SetWeldForAllMarks = (bool)cb_SetWeld.IsChecked;
             dataSettings.StripeIntoSheet = (bool)cb_stripeInSheet.IsChecked;
             dataSettings.BentProfileIntoSheet = (bool)cb_bentInSheet.IsChecked;
@@ -269,8 +270,8 @@ namespace SteelCalc
             if (cb_ex_rowHeight.IsChecked == false)
                 excelSettings.RowHeight = 0;
             else
-                excelSettings.RowHeight = Double.Parse(tb_ex_rowHeight.Text.Replace('.', ','));
-            excelSettings.WidthFactor = Double.Parse(tb_ex_colWidth.Text.Replace('.', ','));
+                excelSettings.RowHeight = Double.Parse(tb_ex_rowHeight.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+            excelSettings.WidthFactor = Double.Parse(tb_ex_colWidth.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             excelSettings.Borders = (bool)cb_ex_borders.IsChecked;        
             excelSettings.MinimumRowsCount = int.Parse(tb_ex_minRows.Text.Replace('.', ','));
             excelSettings.FullSectiomName = (bool)cb_ex_FullNames.IsChecked;
@@ -280,19 +281,20 @@ namespace SteelCalc
             // The font name is kept unchanged when no Font item is selected.
             if (cb_acadFontName.SelectedItem is Font)
                 acadSettings.FontName = (cb_acadFontName.SelectedItem as Font).Name;
-            acadSettings.FontFile = cb_acadFontFile.SelectedValue.ToString();
+            // The font file is kept unchanged when no listed file is selected.
+            acadSettings.FontFile = cb_acadFontFile.SelectedValue?.ToString() ?? acadSettings.FontFile;
             acadSettings.ItalicFont = (bool)cb_acadItalicFont.IsChecked;
             acadSettings.BoldFont= (bool)cb_acadBoldFont.IsChecked;
 
             // The array is created here on first save so the three heights can be stored.
             if (acadSettings.FontHeight == null) 
                 acadSettings.FontHeight = new double[3];
-            acadSettings.FontHeight[0] = Double.Parse(tb_acadHeight1.Text.Replace('.', ','));
-            acadSettings.FontHeight[1] = Double.Parse(tb_acadHeight2.Text.Replace('.', ','));
-            acadSettings.FontHeight[2] = Double.Parse(tb_acadHeight3.Text.Replace('.', ','));
+            acadSettings.FontHeight[0] = Double.Parse(tb_acadHeight1.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+            acadSettings.FontHeight[1] = Double.Parse(tb_acadHeight2.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+            acadSettings.FontHeight[2] = Double.Parse(tb_acadHeight3.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
 
-            acadSettings.IndentX = Double.Parse(tb_acadIndentX.Text.Replace('.', ','));
-            acadSettings.IndentY = Double.Parse(tb_acadIndentY.Text.Replace('.', ','));
+            acadSettings.IndentX = Double.Parse(tb_acadIndentX.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
+            acadSettings.IndentY = Double.Parse(tb_acadIndentY.Text.Replace(',', '.'), CultureInfo.InvariantCulture);
             acadSettings.DotInsteadOfComma = cb_DotOrComma.SelectedIndex == 0;
 
             interfaceSettings.ShowColumnHeaders = (bool)cb_showHeaders.IsChecked;
@@ -346,27 +348,25 @@ namespace SteelCalc
                 maxValue = 5;
                 currentValue = excelSettings.WidthFactor;
             }
-            // Font height limits of 1–8 apply only when the height array exists.
-            if (acadSettings.FontHeight != null)
+            // Font heights are limited to 1–8. Until the height array exists, invalid text falls
+            // back to 0.
+            if (tb == tb_acadHeight1)
             {
-                if (tb == tb_acadHeight1)
-                {
-                    minValue = 1;
-                    maxValue = 8;
-                    currentValue = acadSettings.FontHeight[0];
-                }
-                if (tb == tb_acadHeight2)
-                {
-                    minValue = 1;
-                    maxValue = 8;
-                    currentValue = acadSettings.FontHeight[1];
-                }
-                if (tb == tb_acadHeight3)
-                {
-                    minValue = 1;
-                    maxValue = 8;
-                    currentValue = acadSettings.FontHeight[2];
-                }
+                minValue = 1;
+                maxValue = 8;
+                currentValue = acadSettings.FontHeight?[0] ?? 0;
+            }
+            if (tb == tb_acadHeight2)
+            {
+                minValue = 1;
+                maxValue = 8;
+                currentValue = acadSettings.FontHeight?[1] ?? 0;
+            }
+            if (tb == tb_acadHeight3)
+            {
+                minValue = 1;
+                maxValue = 8;
+                currentValue = acadSettings.FontHeight?[2] ?? 0;
             }
             if (tb == tb_acadIndentX)
             {
@@ -410,12 +410,13 @@ namespace SteelCalc
         }
 
         /// <summary>
-        /// A dot is turned into a comma before TryParse. The bounds are inclusive.
+        /// A comma is turned into a dot before TryParse with the invariant culture. The bounds are
+        /// inclusive.
         /// </summary>
         private bool CheckDouble(string text, double minValue, double maxValue)
         {
-            text = text.Replace('.', ',');
-            if (Double.TryParse(text, out double result) && result >= minValue && result <= maxValue)
+            text = text.Replace(',', '.');
+            if (Double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double result) && result >= minValue && result <= maxValue)
                 return true;
             else return false;
         }
